@@ -86,6 +86,7 @@ namespace dietv7.Tests
         [InlineData("76.5", "25", "Φυσιολογικός")]
         [InlineData("90", "29.4", "Υπέρβαρος")]
         [InlineData("100", "32.7", "Παχύσαρκος 1ου βαθμού")]
+        [InlineData("150", "49", "Παχύσαρκος 3ου βαθμού")]
         public void BmiFallsIntoItsCategory(string weight, string bmi, string category)
         {
             Body("30", weight, "1.75", "Θηλυκό", "Owen", "Καθιστική");

@@ -27,7 +27,7 @@ namespace dietv7
             {
                 this.category = "Παχύσαρκος 2ου βαθμού";
             }
-            else if (dms <= 45.0)
+            else if (dms < double.PositiveInfinity)
             {
                 this.category = "Παχύσαρκος 3ου βαθμού";
             }
