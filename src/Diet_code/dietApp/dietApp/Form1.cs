@@ -399,6 +399,7 @@ namespace dietv7
             Form2 form2 = new Form2(e.ClickedItem.Text);
             form2.ShowDialog();
             quantity.setValue(form2.getQuantity());
+            form2.Dispose();
             if (quantity.getValue() == 0) return;
             // Add to list
             listBox.Items.Add(e.ClickedItem.Text + " (" + quantity.getValue().ToString() + ")");
@@ -690,7 +691,7 @@ namespace dietv7
             // Remove Item from text
             if (richBox.Text.Contains(item))
             {
-                richBox.Text = richBox.Text.Replace(item, "");
+                richBox.Text = richBox.Text.Remove(richBox.Text.IndexOf(item, StringComparison.Ordinal), item.Length);
             }
             else
             {
