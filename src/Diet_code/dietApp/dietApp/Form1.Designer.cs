@@ -177,7 +177,7 @@ namespace dietv7
             this.k4_menu = new System.Windows.Forms.ToolStripMenuItem();
             this.fat_menu = new System.Windows.Forms.ToolStripMenuItem();
             this.oils_menu = new System.Windows.Forms.ToolStripMenuItem();
-            this.infections_menu = new System.Windows.Forms.ToolStripMenuItem();
+            this.spreads_menu = new System.Windows.Forms.ToolStripMenuItem();
             this.nuts_seeds_fr_menu = new System.Windows.Forms.ToolStripMenuItem();
             this.milks_creams_menu = new System.Windows.Forms.ToolStripMenuItem();
             this.meal_menu = new System.Windows.Forms.ToolStripMenuItem();
@@ -1973,7 +1973,7 @@ namespace dietv7
             // 
             this.fat_menu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.oils_menu,
-            this.infections_menu,
+            this.spreads_menu,
             this.nuts_seeds_fr_menu,
             this.milks_creams_menu});
             this.fat_menu.Font = new System.Drawing.Font("Calibri", 12F);
@@ -1989,13 +1989,13 @@ namespace dietv7
             this.oils_menu.Text = "Λάδια";
             this.oils_menu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.FoodMenu_DropDownItemClicked);
             // 
-            // infections_menu
+            // spreads_menu
             // 
-            this.infections_menu.Font = new System.Drawing.Font("Calibri", 12F);
-            this.infections_menu.Name = "infections_menu";
-            this.infections_menu.Size = new System.Drawing.Size(294, 24);
-            this.infections_menu.Text = "Αλοίματα";
-            this.infections_menu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.FoodMenu_DropDownItemClicked);
+            this.spreads_menu.Font = new System.Drawing.Font("Calibri", 12F);
+            this.spreads_menu.Name = "spreads_menu";
+            this.spreads_menu.Size = new System.Drawing.Size(294, 24);
+            this.spreads_menu.Text = "Αλοίματα";
+            this.spreads_menu.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.FoodMenu_DropDownItemClicked);
             // 
             // nuts_seeds_fr_menu
             // 
@@ -2376,7 +2376,7 @@ namespace dietv7
         private ToolStripMenuItem k4_menu;
         private ToolStripMenuItem fat_menu;
         private ToolStripMenuItem oils_menu;
-        private ToolStripMenuItem infections_menu;
+        private ToolStripMenuItem spreads_menu;
         private ToolStripMenuItem nuts_seeds_fr_menu;
         private ToolStripMenuItem milks_creams_menu;
         private ToolStripMenuItem meal_menu;

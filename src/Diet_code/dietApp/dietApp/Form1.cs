@@ -79,7 +79,7 @@ namespace dietv7
             functions.CreateMenu("fruits_5.txt", sweeteners_menu);
             functions.CreateMenu("fruits_6.txt", desserts_menu);
             functions.CreateMenu("fat_1.txt", oils_menu);
-            functions.CreateMenu("fat_2.txt", infections_menu);
+            functions.CreateMenu("fat_2.txt", spreads_menu);
             functions.CreateMenu("fat_3.txt", nuts_seeds_fr_menu);
             functions.CreateMenu("fat_4.txt", milks_creams_menu);
             functions.CreateMenu("K1.txt", k1_menu);
@@ -572,7 +572,7 @@ namespace dietv7
                 k4.subtraction(quantity.getValue());
                 textBox_k4.Text = k4.ValueToString();
             }
-            else if (sender.Equals(oils_menu) || sender.Equals(infections_menu) ||
+            else if (sender.Equals(oils_menu) || sender.Equals(spreads_menu) ||
                 sender.Equals(nuts_seeds_fr_menu) || sender.Equals(milks_creams_menu))
             {
                 fats.subtraction(quantity.getValue());
@@ -663,7 +663,7 @@ namespace dietv7
                 k4.addition(quantity.getValue());
                 textBox_k4.Text = k4.ValueToString();
             }
-            else if (functions.MenuContains(item, oils_menu) || functions.MenuContains(item, infections_menu) ||
+            else if (functions.MenuContains(item, oils_menu) || functions.MenuContains(item, spreads_menu) ||
                 functions.MenuContains(item, nuts_seeds_fr_menu) || functions.MenuContains(item, milks_creams_menu))
             {
                 fats.addition(quantity.getValue());
