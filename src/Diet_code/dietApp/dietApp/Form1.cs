@@ -484,7 +484,7 @@ namespace dietv7
                 }
                 catch (Exception Error)
                 {
-                    MessageBox.Show(Error.Message.ToString());
+                    MessageBox.Show(Error.Message);
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace dietv7
             foreach (String el in elements)
             {
                 if (el.Contains("eq") == false) continue;
-                String n = new String(el.ToArray().Where(char.IsDigit).ToArray());
+                String n = new String(el.Where(char.IsDigit).ToArray());
                 double num = Convert.ToDouble(n);
 
                 //Transform 5,15,25 to 0.X,11 to 1
@@ -586,7 +586,7 @@ namespace dietv7
             foreach (String el in elements)
             {
                 if (el.Contains("eq") == false) continue;
-                String n = new String(el.ToArray().Where(char.IsDigit).ToArray());
+                String n = new String(el.Where(char.IsDigit).ToArray());
                 double num = Convert.ToDouble(n);
 
                 //Transform 5,15,25 to 0.X,11 to 1
